@@ -109,7 +109,7 @@ namespace PRIRAVEX.BolidServiceReference {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetEventsResponse> IOrionPro.GetEventsAsync(GetEventsRequest request) {
-            return base.Channel.GetEventsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetEvents(request));
         }
         
         public System.Threading.Tasks.Task<GetEventsResponse> GetEventsAsync(System.DateTime BeginTime, System.DateTime EndTime, TEventType[] EventTypes, int Offset, int Count, TPersonData[] Persons, TEntryPoint[] EntryPoints, TSection[] Sections, TSectionsGroup[] SectionsGroups, string Token) {
@@ -1857,7 +1857,7 @@ namespace PRIRAVEX.BolidServiceReference {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetDevicesResponse> IOrionPro.GetDevicesAsync(GetDevicesRequest request) {
-            return base.Channel.GetDevicesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetDevices(request));
         }
         
         public System.Threading.Tasks.Task<GetDevicesResponse> GetDevicesAsync(string Token) {
@@ -1880,7 +1880,7 @@ namespace PRIRAVEX.BolidServiceReference {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetDevicesItemsResponse> IOrionPro.GetDevicesItemsAsync(GetDevicesItemsRequest request) {
-            return base.Channel.GetDevicesItemsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetDevicesItems(request));
         }
         
         public System.Threading.Tasks.Task<GetDevicesItemsResponse> GetDevicesItemsAsync(string Token) {
@@ -2675,7 +2675,7 @@ namespace PRIRAVEX.BolidServiceReference {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetLoginTokenResponse> IOrionPro.GetLoginTokenAsync(GetLoginTokenRequest request) {
-            return base.Channel.GetLoginTokenAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetLoginToken(request));
         }
         
         public System.Threading.Tasks.Task<GetLoginTokenResponse> GetLoginTokenAsync(string Login, string Md5Passw) {

@@ -1,0 +1,85 @@
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Argus.StreletzIntegral.Api.Types;
+using Stubs;
+using Xunit;
+using static talvetor.Tests.TestApplication;
+
+namespace talvetor.Tests
+{
+    public class ArgusTests
+    {
+        private const string sArgusAddress = "http://127.0.0.1:18092/";
+
+        private static int countItems(string sDataType)
+        {
+            return oCentralServer.getRequestList(sDataType).Sum(oRequest => oRequest["data"].Count());
+        }
+
+        [Fact]
+        public async Task BatchesAndBroadcastsReachTheCentralServerAndTheLinkIsRestored()
+        {
+            using (TestApplication oApplication = new TestApplication())
+            {
+                ArgusServer oArgus = new ArgusServer(sArgusAddress, "operator", "secret", 3, 5);
+                oArgus.start();
+                try
+                {
+                    await oApplication.startLicensed("argus", sArgusAddress, "operator", "secret");
+                    waitFor(() => countItems("getAllGeoDevicesInfos") == 3 && countItems("getIntialAnalogValueModels") == 5);
+                    Assert.True(Starter.checkEquipmentSystemServerConnect("argus"));
+
+                    oArgus.broadcast(BroadcastEventEnum.SpecialEventsChanged, 2);
+                    oArgus.broadcast(BroadcastEventEnum.AnalogValuesStatesChanged, 1);
+                    waitFor(() => countItems("broadcastEventInfoItems") == 2 && countItems("broadcastAnalogValuesStates") == 1);
+
+                    oArgus.dropConnections();
+                    waitFor(() => !Starter.checkEquipmentSystemServerConnect("argus"));
+                    // the dropped link reports Closed a few seconds after the stand-in's 3 s disconnect timeout; its handler must not race the reconnect
+                    Thread.Sleep(8000);
+                    await oApplication.tick(16);
+                    Assert.True(Starter.checkEquipmentSystemServerConnect("argus"));
+                    waitFor(() => countItems("getAllGeoDevicesInfos") == 6);
+                }
+                finally
+                {
+                    oArgus.stop();
+                }
+            }
+        }
+
+        [Fact]
+        public async Task WrongPasswordReportsTheAuthFailureAndRequestsNothing()
+        {
+            using (TestApplication oApplication = new TestApplication())
+            {
+                ArgusServer oArgus = new ArgusServer(sArgusAddress, "operator", "secret", 3, 5);
+                oArgus.start();
+                try
+                {
+                    await oApplication.startLicensed("argus", sArgusAddress, "operator", "wrong");
+                    waitFor(() => lines(oApplication.oDebug, "ErrorList").Count(sLine => sLine.Contains("wrong_auth")) == 2);
+                    Assert.Contains(lines(oApplication.oStarter, "WorkStateList"), sLine => sLine.Contains("equipment_server_auth") && sLine.Contains("ошибка"));
+                    Assert.Equal(new[] { "AnalogValuesHub.AuthenticateAndGetClientData", "GeoDataHub.AuthenticateAndGetClientData" }, oArgus.aInvocationList.OrderBy(sName => sName));
+                }
+                finally
+                {
+                    oArgus.stop();
+                }
+            }
+        }
+
+        [Fact]
+        public async Task UnreachableServerReportsTheConnectFailure()
+        {
+            using (TestApplication oApplication = new TestApplication())
+            {
+                await oApplication.startLicensed("argus", sArgusAddress, "operator", "secret");
+                Assert.Contains(lines(oApplication.oStarter, "WorkStateList"), sLine => sLine.Contains("equipment_server_connect") && sLine.Contains("ошибка"));
+                Assert.Contains(lines(oApplication.oDebug, "ErrorList"), sLine => sLine.Contains("connect_unknown"));
+                Assert.False(Starter.checkEquipmentSystemServerConnect("argus"));
+            }
+        }
+    }
+}
