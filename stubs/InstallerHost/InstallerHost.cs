@@ -12,7 +12,9 @@ namespace Stubs
     {
         public static void Main(string[] aArgs)
         {
-            talvetor.CustomAction oCustomAction = new talvetor.CustomAction { Context = new InstallContext(null, aArgs.Skip(1).ToArray()) };
+            talvetor.CustomAction oCustomAction = new talvetor.CustomAction { Context = new InstallContext() };
+            foreach (string sArg in aArgs.Skip(1))
+                oCustomAction.Context.Parameters[sArg.Substring(1, sArg.IndexOf('=') - 1)] = sArg.Substring(sArg.IndexOf('=') + 1);
             typeof(Installer).GetMethod(aArgs[0] == "commit" ? "OnCommitted" : "OnAfterUninstall", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(oCustomAction, new object[] { new Hashtable() });
         }
     }
