@@ -64,7 +64,7 @@ namespace talvetor
         private ApplicationData oApplicationData;
         private Register oRegister;
         private Debug oDebug;
-        private string sSaveDataFile = Path.Combine(Application.StartupPath, "talvetor.json");
+        private string sSaveDataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "talvetor.json");
 
         public Starter(ApplicationData oApplicationData, Register oRegister, Debug oDebug)
         {

@@ -15,10 +15,9 @@ using Newtonsoft.Json.Linq;
 
 namespace Stubs
 {
-    public class ArgusServer
+    public class ArgusServer : LoopbackServer
     {
         private const string sAnalogValuesHub = "AnalogValuesHub", sGeoDataHub = "GeoDataHub";
-        private readonly HttpListener oListener = new HttpListener();
         private readonly string sLogin, sPassword;
         private readonly int iGeoDeviceCount, iAnalogValueCount;
         /// <summary>Open event streams by connection id</summary>
@@ -30,36 +29,21 @@ namespace Stubs
         /// <summary>Every hub method invoked, as "Hub.Method"</summary>
         public readonly List<string> aInvocationList = new List<string>();
 
-        public ArgusServer(string sPrefix, string sLogin, string sPassword, int iGeoDeviceCount, int iAnalogValueCount)
+        public ArgusServer(string sPrefix, string sLogin, string sPassword, int iGeoDeviceCount, int iAnalogValueCount) : base(sPrefix)
         {
-            oListener.Prefixes.Add(sPrefix);
             this.sLogin = sLogin;
             this.sPassword = sPassword;
             this.iGeoDeviceCount = iGeoDeviceCount;
             this.iAnalogValueCount = iAnalogValueCount;
         }
 
-        public void start()
-        {
-            oListener.Start();
-            new Thread(() =>
-            {
-                while (oListener.IsListening)
-                {
-                    HttpListenerContext oContext;
-                    try { oContext = oListener.GetContext(); } catch (Exception) { return; }
-                    try { handle(oContext); } catch (Exception exception) { Console.WriteLine(exception.Message); }
-                }
-            }) { IsBackground = true }.Start();
-        }
-
-        public void stop()
+        public override void stop()
         {
             dropConnections();
-            oListener.Close();
+            base.stop();
         }
 
-        private void handle(HttpListenerContext oContext)
+        protected override void handle(HttpListenerContext oContext)
         {
             string sConnectionId = oContext.Request.QueryString["connectionToken"];
             switch (oContext.Request.Url.AbsolutePath.TrimEnd('/').Split('/').Last())
@@ -205,10 +189,7 @@ namespace Stubs
 
         private static void reply(HttpListenerContext oContext, string sBody)
         {
-            byte[] aBody = Encoding.UTF8.GetBytes(sBody);
-            oContext.Response.ContentType = "application/json; charset=UTF-8";
-            oContext.Response.OutputStream.Write(aBody, 0, aBody.Length);
-            oContext.Response.Close();
+            reply(oContext, sBody, "application/json; charset=UTF-8");
         }
 
         /// <summary>

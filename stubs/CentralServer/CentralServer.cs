@@ -11,40 +11,21 @@ using Newtonsoft.Json.Linq;
 
 namespace Stubs
 {
-    public class CentralServer
+    public class CentralServer : LoopbackServer
     {
-        private readonly HttpListener oListener = new HttpListener();
         private readonly Dictionary<string, int> hEventOffsetList = new Dictionary<string, int>();
         /// <summary>Every request received, in order</summary>
         public readonly List<JObject> aRequestList = new List<JObject>();
         /// <summary>Answer to the next ping; set by whoever runs the stand-in, "ok" after one use</summary>
         public string sPingAnswer = "ok";
 
-        public CentralServer(string sPrefix)
+        public CentralServer(string sPrefix) : base(sPrefix)
         {
-            oListener.Prefixes.Add(sPrefix);
         }
 
-        public void start()
+        protected override void handle(HttpListenerContext oContext)
         {
-            oListener.Start();
-            new Thread(() =>
-            {
-                while (oListener.IsListening)
-                {
-                    HttpListenerContext oContext;
-                    try { oContext = oListener.GetContext(); } catch (Exception) { return; }
-                    string sAnswer = answer(JObject.Parse(new StreamReader(oContext.Request.InputStream, Encoding.UTF8).ReadToEnd()));
-                    byte[] aBody = Encoding.UTF8.GetBytes(sAnswer);
-                    oContext.Response.OutputStream.Write(aBody, 0, aBody.Length);
-                    oContext.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
-        }
-
-        public void stop()
-        {
-            oListener.Close();
+            reply(oContext, answer(JObject.Parse(new StreamReader(oContext.Request.InputStream, Encoding.UTF8).ReadToEnd())), "text/plain; charset=utf-8");
         }
 
         /// <summary>Requests of one data type received so far</summary>

@@ -12,22 +12,20 @@ using System.Xml.Linq;
 
 namespace Stubs
 {
-    public class OrionProServer
+    public class OrionProServer : LoopbackServer
     {
         private static readonly XNamespace nsEnvelope = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace nsService = "urn:OrionProIntf-IOrionPro";
         private static readonly XNamespace nsTypes = "urn:OrionProIntf";
         private static readonly XNamespace nsInstance = "http://www.w3.org/2001/XMLSchema-instance";
-        private readonly HttpListener oListener = new HttpListener();
         private readonly string sLogin, sPasswordMd5;
         private readonly int iDeviceCount, iDeviceItemCount, iEventCount;
         private readonly HashSet<string> aTokenList = new HashSet<string>();
         /// <summary>The Offset of each GetEvents request, in order</summary>
         public readonly List<int> aEventOffsetList = new List<int>();
 
-        public OrionProServer(string sPrefix, string sLogin, string sPassword, int iDeviceCount, int iDeviceItemCount, int iEventCount)
+        public OrionProServer(string sPrefix, string sLogin, string sPassword, int iDeviceCount, int iDeviceItemCount, int iEventCount) : base(sPrefix)
         {
-            oListener.Prefixes.Add(sPrefix);
             this.sLogin = sLogin;
             this.sPasswordMd5 = string.Concat(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(sPassword)).Select(b => b.ToString("x2")));
             this.iDeviceCount = iDeviceCount;
@@ -35,27 +33,10 @@ namespace Stubs
             this.iEventCount = iEventCount;
         }
 
-        public void start()
+        protected override void handle(HttpListenerContext oContext)
         {
-            oListener.Start();
-            new Thread(() =>
-            {
-                while (oListener.IsListening)
-                {
-                    HttpListenerContext oContext;
-                    try { oContext = oListener.GetContext(); } catch (Exception) { return; }
-                    XElement oCall = XDocument.Load(oContext.Request.InputStream).Root.Element(nsEnvelope + "Body").Elements().First();
-                    byte[] aBody = Encoding.UTF8.GetBytes(new XElement(nsEnvelope + "Envelope", new XElement(nsEnvelope + "Body", answer(oCall))).ToString(SaveOptions.DisableFormatting));
-                    oContext.Response.ContentType = "text/xml; charset=utf-8";
-                    oContext.Response.OutputStream.Write(aBody, 0, aBody.Length);
-                    oContext.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
-        }
-
-        public void stop()
-        {
-            oListener.Close();
+            XElement oCall = XDocument.Load(oContext.Request.InputStream).Root.Element(nsEnvelope + "Body").Elements().First();
+            reply(oContext, new XElement(nsEnvelope + "Envelope", new XElement(nsEnvelope + "Body", answer(oCall))).ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8");
         }
 
         private XElement answer(XElement oCall)

@@ -12,11 +12,6 @@ namespace talvetor.Tests
     {
         private const string sArgusAddress = "http://127.0.0.1:18092/";
 
-        private static int countItems(string sDataType)
-        {
-            return oCentralServer.getRequestList(sDataType).Sum(oRequest => oRequest["data"].Count());
-        }
-
         [Fact]
         public async Task BatchesAndBroadcastsReachTheCentralServerAndTheLinkIsRestored()
         {

@@ -11,11 +11,6 @@ namespace talvetor.Tests
     {
         private const string sOrionProAddress = "http://127.0.0.1:18091/";
 
-        private static int countItems(string sDataType)
-        {
-            return oCentralServer.getRequestList(sDataType).Sum(oRequest => oRequest["data"].Count());
-        }
-
         [Fact]
         public async Task DevicesItemsAndEventsReachTheCentralServer()
         {
@@ -30,7 +25,9 @@ namespace talvetor.Tests
                     Assert.Equal(3, countItems("GetDevicesItems"));
                     Assert.Equal("bolid", (string)oCentralServer.getRequestList("GetDevices")[0]["equipment_system"]);
 
-                    await oApplication.tick(2 * (int)SendRequestTimerType.RetrySendRequest);
+                    await oApplication.tick((int)SendRequestTimerType.RetrySendRequest - 1);
+                    Assert.Empty(oOrionPro.aEventOffsetList);
+                    await oApplication.tick(1 + (int)SendRequestTimerType.RetrySendRequest);
                     Assert.Equal(new[] { 0, 4 }, oOrionPro.aEventOffsetList);
                     Assert.Equal(4, countItems("GetEvents"));
 

@@ -49,6 +49,7 @@ namespace talvetor.Tests
                 Assert.Equal("code", (string)oRequest["activation_code"]);
                 Assert.Equal("", ui(() => oActivationCode.Text));
                 Assert.False(Starter.bLicenseActivated);
+                Assert.Equal(0, Starter.oLicense.object_id);
                 Assert.Equal("", Starter.oLicense.activation_code);
             }
         }
@@ -72,11 +73,11 @@ namespace talvetor.Tests
                 Assert.Empty(oCentralServer.aRequestList);
 
                 ui(() => { find<TextBox>(oApplication.oRegister, "BolidServerPasswordValue").Text = "secret"; oSave.PerformClick(); });
-                waitFor(() => Starter.hEquipmentSystemConfigList.ContainsKey("bolid"));
+                waitFor(() => File.Exists(sSaveDataFile));
                 JObject oRequest = Assert.Single(oCentralServer.getRequestList("application_data_set"));
                 Assert.Equal("admin", (string)oRequest["data"]["bolid"]["sServerLogin"]);
                 Assert.Equal("secret", Starter.hEquipmentSystemConfigList["bolid"].sServerPassword);
-                Assert.Contains("secret", File.ReadAllText(sSaveDataFile));
+                Assert.Equal("secret", (string)JObject.Parse(File.ReadAllText(sSaveDataFile))["equipment_system_config_list"]["bolid"]["sServerPassword"]);
             }
         }
 

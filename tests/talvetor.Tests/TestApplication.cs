@@ -20,7 +20,7 @@ namespace talvetor.Tests
     public class TestApplication : IDisposable
     {
         public static readonly CentralServer oCentralServer = startCentralServer();
-        public static readonly string sSaveDataFile = Path.Combine(Application.StartupPath, "talvetor.json");
+        public static readonly string sSaveDataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "talvetor.json");
         private static Form oUiForm;
         public static readonly List<string> aMessageBoxList = new List<string>();
 
@@ -114,6 +114,12 @@ namespace talvetor.Tests
         {
             for (int i = 0; i < iCount; i++)
                 await oStarter.onApplicationTimerTick();
+        }
+
+        /// <summary>Items forwarded to the central server under one data type so far</summary>
+        public static int countItems(string sDataType)
+        {
+            return oCentralServer.getRequestList(sDataType).Sum(oRequest => oRequest["data"].Count());
         }
 
         public static T find<T>(Control oParent, string sName) where T : Control
