@@ -49,7 +49,8 @@ namespace Stubs
             switch (oContext.Request.Url.AbsolutePath.TrimEnd('/').Split('/').Last())
             {
                 case "negotiate":
-                    reply(oContext, JsonConvert.SerializeObject(new { Url = "/signalr", ConnectionToken = sConnectionId = Guid.NewGuid().ToString("N"), ConnectionId = sConnectionId, KeepAliveTimeout = (double?)null, DisconnectTimeout = 3.0, ConnectionTimeout = 110.0, TryWebSockets = false, ProtocolVersion = "1.5", TransportConnectTimeout = 5.0, LongPollDelay = 0.0 }));
+                    // Values a real SignalR 2 server can give: keep-alive off, so the client keeps an idle link while the disconnect timeout stays above its 5 s heartbeat.
+                    reply(oContext, JsonConvert.SerializeObject(new { Url = "/signalr", ConnectionToken = sConnectionId = Guid.NewGuid().ToString("N"), ConnectionId = sConnectionId, KeepAliveTimeout = (double?)null, DisconnectTimeout = 10.0, ConnectionTimeout = 110.0, TryWebSockets = false, ProtocolVersion = "1.5", TransportConnectTimeout = 5.0, LongPollDelay = 0.0 }));
                     break;
                 case "connect":
                 case "reconnect":

@@ -23,6 +23,8 @@ namespace talvetor.Tests
                 {
                     await oApplication.startLicensed("argus", sArgusAddress, "operator", "secret");
                     waitFor(() => countItems("getAllGeoDevicesInfos") == 3 && countItems("getIntialAnalogValueModels") == 5);
+                    // an idle link outlives the client's 5 s heartbeat
+                    Thread.Sleep(7000);
                     Assert.True(Starter.checkEquipmentSystemServerConnect("argus"));
 
                     oArgus.broadcast(BroadcastEventEnum.SpecialEventsChanged, 2);
@@ -31,8 +33,8 @@ namespace talvetor.Tests
 
                     oArgus.dropConnections();
                     waitFor(() => !Starter.checkEquipmentSystemServerConnect("argus"));
-                    // the dropped link reports Closed a few seconds after the stand-in's 3 s disconnect timeout; its handler must not race the reconnect
-                    Thread.Sleep(8000);
+                    // the dropped link reports Closed once the stand-in's 10 s disconnect timeout has run out after its first failed reconnect; its handler must not race the reconnect
+                    Thread.Sleep(13000);
                     await oApplication.tick(16);
                     Assert.True(Starter.checkEquipmentSystemServerConnect("argus"));
                     waitFor(() => countItems("getAllGeoDevicesInfos") == 6);

@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Microsoft.AspNet.SignalR.Client;
 using Stubs;
 using Xunit;
 
@@ -145,6 +147,8 @@ namespace talvetor.Tests
 
         public void Dispose()
         {
+            // The program ends its Argus link only by exiting: ended here, the link's late Error and Closed cannot mark the next test's link down.
+            ((HubConnection)typeof(LibArgus).GetField("oHubConnection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oApplicationData.oLibArgus))?.Stop();
             ui(() =>
             {
                 oStarter.Dispose();
