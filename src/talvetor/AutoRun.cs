@@ -55,29 +55,31 @@ namespace talvetor
         /// <returns>Результат выполнения процесса</returns>
         private bool createProcess(string sArgumentList)
         {
-            var oProcess = new Process();
-            oProcess.StartInfo.WorkingDirectory = Environment.SystemDirectory;
-            oProcess.StartInfo.FileName = sExeName;
-            oProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            oProcess.StartInfo.Arguments = sArgumentList;
-            oProcess.StartInfo.UseShellExecute = false;
-            oProcess.StartInfo.RedirectStandardOutput = true;
-            oProcess.StartInfo.RedirectStandardError = true;
-            // schtasks writes in the console OEM code page, read here as cp866 so localized output
-            // decodes correctly.
-            oProcess.StartInfo.StandardOutputEncoding = Encoding.GetEncoding("cp866");
-            oProcess.StartInfo.StandardErrorEncoding = Encoding.GetEncoding("cp866");
+            using (var oProcess = new Process())
+            {
+                oProcess.StartInfo.WorkingDirectory = Environment.SystemDirectory;
+                oProcess.StartInfo.FileName = sExeName;
+                oProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                oProcess.StartInfo.Arguments = sArgumentList;
+                oProcess.StartInfo.UseShellExecute = false;
+                oProcess.StartInfo.RedirectStandardOutput = true;
+                oProcess.StartInfo.RedirectStandardError = true;
+                // schtasks writes in the console OEM code page, read here as cp866 so localized output
+                // decodes correctly.
+                oProcess.StartInfo.StandardOutputEncoding = Encoding.GetEncoding("cp866");
+                oProcess.StartInfo.StandardErrorEncoding = Encoding.GetEncoding("cp866");
 
-            if (oProcess.Start() == false)
-                return false;
+                if (oProcess.Start() == false)
+                    return false;
 
-            // Both streams are drained before WaitForExit so a full pipe cannot block the child
-            // while this process waits.
-            var sMessage = oProcess.StandardOutput.ReadToEnd();
-            var sError = oProcess.StandardError.ReadToEnd();
-            oProcess.WaitForExit();
-            // Success means some output and no error text; the exit code is not examined.
-            return ((sMessage != "") && (sError == ""));
+                // Both streams are drained before WaitForExit so a full pipe cannot block the child
+                // while this process waits.
+                var sMessage = oProcess.StandardOutput.ReadToEnd();
+                var sError = oProcess.StandardError.ReadToEnd();
+                oProcess.WaitForExit();
+                // Success means some output and no error text; the exit code is not examined.
+                return ((sMessage != "") && (sError == ""));
+            }
         }
 
         public void addTask(string ApplicationPath, string sTaskName = null)

@@ -136,7 +136,11 @@ public class LibArgus {
          String sHubUrl = Starter.hEquipmentSystemConfigList[sEquipmentSystem].sServerAddress;
 
          // Each Connect call builds a new connection and new proxies, so every handler is
-         // registered again on fresh objects.
+         // registered again on fresh objects. The previous connection is ended first, so that it
+         // neither stays open beside the new one nor reports its own Closed later. It is ended
+         // without waiting for the server to confirm: while it is reconnecting that wait takes the
+         // whole default timeout of 30 s.
+         this.oHubConnection?.Stop(TimeSpan.Zero);
          this.oHubConnection = new HubConnection(sHubUrl);
          this.oAnalogValuesHubProxy = this.oHubConnection.CreateHubProxy("AnalogValuesHub");
          this.oGeoDataHubProxy = this.oHubConnection.CreateHubProxy("GeoDataHub");
@@ -351,9 +355,14 @@ public class LibArgus {
    //Результат	нет
    public async void finishSendRequestAnswerProcessing(string sDataType, string sAnswer) {
       // Only a "ping" answer of "device_list_get" triggers a refresh; every other pair is ignored.
-      // Because the method is async void, the caller cannot await it or see its exceptions.
+      // Because the method is async void, the caller cannot await it or see its exceptions, so a
+      // refresh that fails, as it does while the link is down, is reported here.
       if (sDataType == "ping" && sAnswer == "device_list_get") {
-			await getDeviceList();
+         try {
+            await getDeviceList();
+         } catch (Exception e) {
+            collectError("device_list", "device_list_unknown", e.Message);
+         }
 		}
    } //finishSendRequestAnswerProcessing
 

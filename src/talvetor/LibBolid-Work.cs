@@ -38,8 +38,7 @@ namespace talvetor
         }
         
         /// <summary>
-        /// Runs as async void, so an exception here, such as a non-numeric answer for GetEvents, is
-        /// not passed back to the caller.
+        /// Runs as async void, so an exception here would not be passed back to the caller.
         /// </summary>
         public async void finishSendRequestAnswerProcessing(string sDataType, string sAnswer)
         {
@@ -47,8 +46,13 @@ namespace talvetor
             {
                 case "GetEvents":
                 {
-                    // The central server's answer becomes the offset for the next GetEvents page.
-                    Starter.hEquipmentSystemParamList[sEquipmentSystem]["iEventOffset"] = int.Parse(sAnswer);
+                    // The central server's answer becomes the offset for the next GetEvents page. An
+                    // answer that is not a number is reported and leaves the offset as it is.
+                    int iEventOffset;
+                    if (int.TryParse(sAnswer, out iEventOffset))
+                        Starter.hEquipmentSystemParamList[sEquipmentSystem]["iEventOffset"] = iEventOffset;
+                    else
+                        this.collectError("send_request", "GetEvents", sAnswer);
                     break;
                 }
                 case "ping":

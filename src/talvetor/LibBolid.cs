@@ -52,6 +52,8 @@ namespace talvetor
         {
             try
             {
+                // The previous client is aborted first, so that its channel does not stay open.
+                oSoapClient?.Abort();
                 oSoapClient = new OrionProClient();
                 oSoapClient.Endpoint.Address = new EndpointAddress(Starter.hEquipmentSystemConfigList[sEquipmentSystem].sServerAddress);
                 // The size is raised to 10 MB so that large device lists fit in one reply under

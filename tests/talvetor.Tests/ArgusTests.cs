@@ -33,11 +33,18 @@ namespace talvetor.Tests
 
                     oArgus.dropConnections();
                     waitFor(() => !Starter.checkEquipmentSystemServerConnect("argus"));
-                    // the dropped link reports Closed once the stand-in's 10 s disconnect timeout has run out after its first failed reconnect; its handler must not race the reconnect
-                    Thread.Sleep(13000);
                     await oApplication.tick(16);
                     Assert.True(Starter.checkEquipmentSystemServerConnect("argus"));
                     waitFor(() => countItems("getAllGeoDevicesInfos") == 6);
+                    // the dropped link, ended by the reconnect, does not report Closed once the stand-in's 10 s disconnect timeout has run out
+                    Thread.Sleep(12000);
+                    Assert.True(Starter.checkEquipmentSystemServerConnect("argus"));
+
+                    // a device list asked for just as the server goes down is reported, not thrown
+                    oArgus.stop();
+                    oCentralServer.sPingAnswer = "device_list_get";
+                    await oApplication.tick((int)SendRequestTimerType.RetrySendRequest);
+                    waitFor(() => lines(oApplication.oDebug, "ErrorList").Any(sLine => sLine.Contains("device_list")));
                 }
                 finally
                 {

@@ -30,9 +30,13 @@ namespace talvetor.Tests
                     await oApplication.tick(1 + (int)SendRequestTimerType.RetrySendRequest);
                     Assert.Equal(new[] { 0, 4 }, oOrionPro.aEventOffsetList);
                     Assert.Equal(4, countItems("GetEvents"));
+                    // a GetEvents answer that is not a number is reported and leaves the offset where it was
+                    oApplication.oApplicationData.finishSendRequestAnswerProcessing("bolid", "GetEvents", "нет связи с базой");
+                    waitFor(() => lines(oApplication.oDebug, "ErrorList").Any(sLine => sLine.Contains("GetEvents: нет связи с базой")));
 
                     oCentralServer.sPingAnswer = "device_list_get";
                     await oApplication.tick((int)SendRequestTimerType.RetrySendRequest);
+                    Assert.Equal(new[] { 0, 4, 4 }, oOrionPro.aEventOffsetList);
                     waitFor(() => oCentralServer.getRequestList("GetDevicesItems").Count == 2);
                     Assert.Equal(2, oCentralServer.getRequestList("GetDevices").Count);
                 }
