@@ -35,7 +35,7 @@ namespace talvetor
             // The installer supplies assemblyPath; the logon task and the restart below both point
             // at this executable.
             var assemblyPath = Context.Parameters["assemblyPath"];
-            var sApplicationFoldePath = Path.GetDirectoryName(assemblyPath);
+            var sApplicationFolderPath = Path.GetDirectoryName(assemblyPath);
             AutoRun oAutoRun = new AutoRun();
             oAutoRun.addTask(assemblyPath);
 
@@ -50,8 +50,8 @@ namespace talvetor
                 {
                     StartInfo =
                     {
-                        WorkingDirectory = sApplicationFoldePath,
-                        FileName = $@"{sApplicationFoldePath}/{sApplicationFile}"
+                        WorkingDirectory = sApplicationFolderPath,
+                        FileName = $@"{sApplicationFolderPath}/{sApplicationFile}"
                     }
                 };
                 oProcess.Start();

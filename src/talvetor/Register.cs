@@ -39,8 +39,8 @@ namespace talvetor
             // TabControl whose handle does not exist yet does not add the page, so this read must
             // come before the loop.
             IntPtr iHandle = EquipmentSystemConfigList.Handle;
-            TabPage oEquipmentSystemtTabPage;
-            System.Windows.Forms.Padding oEquipmentSystemtTabPageMargin = new Padding { All = 0 };
+            TabPage oEquipmentSystemTabPage;
+            System.Windows.Forms.Padding oEquipmentSystemTabPageMargin = new Padding { All = 0 };
             // Keys are control-name suffixes and must match the "...Value" names looked up in
             // refreshEquipmentSystemConfigList and EquipmentSystemConfigListSave_Click. Values are
             // the label captions.
@@ -52,16 +52,16 @@ namespace talvetor
                 sControlNameBase = VLib.getStudlyCase(sTabPageName);
                 // The page Name is the raw system key that all later lookups use, while Text is
                 // the display name.
-                EquipmentSystemConfigList.TabPages.Insert(EquipmentSystemConfigList.TabPages.Count, new System.Windows.Forms.TabPage { Name = sTabPageName, Text = ApplicationData.hEquipmentSystem[sTabPageName], BackColor = Color.FromArgb(50, 53, 70), Margin = oEquipmentSystemtTabPageMargin, Padding = oEquipmentSystemtTabPageMargin });
-                oEquipmentSystemtTabPage = EquipmentSystemConfigList.TabPages[sTabPageName];
+                EquipmentSystemConfigList.TabPages.Insert(EquipmentSystemConfigList.TabPages.Count, new System.Windows.Forms.TabPage { Name = sTabPageName, Text = ApplicationData.hEquipmentSystem[sTabPageName], BackColor = Color.FromArgb(50, 53, 70), Margin = oEquipmentSystemTabPageMargin, Padding = oEquipmentSystemTabPageMargin });
+                oEquipmentSystemTabPage = EquipmentSystemConfigList.TabPages[sTabPageName];
                 // Rows start at 15 and step by 30 (15, 45, 75), and each text box sits 3 pixels
                 // above its label.
                 int iLabelTop = 15;
                 foreach (string sControlSuffix in aEquipmentSystemPropertyList.Keys)
                 {
-                    oEquipmentSystemtTabPage.Controls.Add(new Label() { Name = sControlNameBase + sControlSuffix + "Caption", Text = aEquipmentSystemPropertyList[sControlSuffix] + ":", Width = 50, Height = 13, Top = iLabelTop, Left = 10, BackColor = Color.Transparent, ForeColor = Color.White });
+                    oEquipmentSystemTabPage.Controls.Add(new Label() { Name = sControlNameBase + sControlSuffix + "Caption", Text = aEquipmentSystemPropertyList[sControlSuffix] + ":", Width = 50, Height = 13, Top = iLabelTop, Left = 10, BackColor = Color.Transparent, ForeColor = Color.White });
                     // '\0' leaves the text visible, so only the password box masks with '*'.
-                    oEquipmentSystemtTabPage.Controls.Add(new TextBox() { Name = sControlNameBase + sControlSuffix + "Value", Text = "", Width = 250, Top = (iLabelTop - 3), Left = 60, PasswordChar = ((sControlSuffix == "ServerPassword") ? '*' : '\0') });
+                    oEquipmentSystemTabPage.Controls.Add(new TextBox() { Name = sControlNameBase + sControlSuffix + "Value", Text = "", Width = 250, Top = (iLabelTop - 3), Left = 60, PasswordChar = ((sControlSuffix == "ServerPassword") ? '*' : '\0') });
                     iLabelTop += 30;
                 }
             }

@@ -27,11 +27,11 @@ namespace talvetor
         {
             // The result is 32 lowercase hex characters, two per byte of the MD5 digest of the
             // UTF-8 bytes.
-            byte[] inputBytes = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(sData));
+            byte[] aHashBytes = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(sData));
             StringBuilder sb = new StringBuilder();
-            for (int i = 0; (i < inputBytes.Length); i++)
+            for (int i = 0; (i < aHashBytes.Length); i++)
             {
-                sb.Append(inputBytes[i].ToString("x2"));
+                sb.Append(aHashBytes[i].ToString("x2"));
             }
             return (sb.ToString());
         }
