@@ -17,7 +17,7 @@ namespace talvetor
         public const string sApplicationFullName = "TalveTor-Security APS-PP-4.0";
 
         /// <summary>
-        /// Matches the quoted task name in AutoRun, including the embedded quotes.
+        /// The name of the logon task that AutoRun registers, including the embedded quotes.
         /// </summary>
         public const string sTaskName = @"""TalveTor APS-PP-4.0""";
         public const string sEquipmentSystemType = "fire";

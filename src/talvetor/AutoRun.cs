@@ -14,7 +14,7 @@ namespace talvetor
         /// The quotes are part of the value because it is pasted straight into the schtasks command
         /// line and contains a space.
         /// </summary>
-        private string sTaskName = @"""TalveTor APS-PP-4.0""";
+        private string sTaskName = ApplicationData.sTaskName;
 
         public AutoRun()
         {

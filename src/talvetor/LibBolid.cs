@@ -75,7 +75,7 @@ namespace talvetor
 
         public async Task getData()
         {
-            await this.getToken("get_events");
+            await this.getToken(hActionList.GET_EVENTS);
         }
         
         private void collectError(string sObjectType, string sCode, string sError)
@@ -193,8 +193,8 @@ namespace talvetor
         /// </summary>
         public async Task getDeviceList()
         {
-            await this.getToken("get_devices");
-            await this.getToken("get_devices_items");
+            await this.getToken(hActionList.GET_DEVICES);
+            await this.getToken(hActionList.GET_DEVICES_ITEMS);
         }
     }
 }
