@@ -35,7 +35,7 @@ public class LibArgus {
 
 
    //Задать функция отправки запроса обработчиком 
-   public delegate System.Threading.Tasks.Task handlerSendRequest(
+   public delegate Task handlerSendRequest(
       string sEquipmentSystem, string sDataType, object aData);
    public event handlerSendRequest eSendRequest;
 
@@ -260,7 +260,7 @@ public class LibArgus {
 
 	//*********************************************
    //* Пройти аутентификацию на сервере оборудования
-   private async System.Threading.Tasks.Task Auth() {
+   private async Task Auth() {
       try {
          Credentials oCredentials = new Credentials {
             UserLogin = Starter.hEquipmentSystemConfigList[sEquipmentSystem].sServerLogin,
@@ -287,14 +287,14 @@ public class LibArgus {
    //* Заполнение шаблонов запросов
 
    //Заполнить шаблон запроса по всем геоданным 
-   public async System.Threading.Tasks.Task templateGetAllGeoDevices() {
+   public async Task templateGetAllGeoDevices() {
       // Results come back later through the GeoItemsList event, not as the return value of this
       // call.
       await this.oGeoDataHubProxy.Invoke("GetAllGeoDevices", this.oHubConnection.ConnectionId);
    } //templateGetAllGeoDevices
 
 
-   public async System.Threading.Tasks.Task templateGetIntialAnalogValues() {
+   public async Task templateGetIntialAnalogValues() {
       // Results come back later through the AnalogValuesInfoLight event.
       await this.oAnalogValuesHubProxy.Invoke("GetIntialAnalogValues", this.oHubConnection.ConnectionId);
    } //templateGetIntialAnalogValues
@@ -304,7 +304,7 @@ public class LibArgus {
    //* Работа с оборудованием
 
    //Получить список обекта оборудования
-   public async System.Threading.Tasks.Task getDeviceList() {
+   public async Task getDeviceList() {
 
       // Geo devices are requested first and analog values second. Each reply is forwarded to the
       // host by its own event handler.
@@ -318,14 +318,14 @@ public class LibArgus {
    //**********************************************************
    //* Запустить работы
 
-   public async System.Threading.Tasks.Task startWork() {
+   public async Task startWork() {
       await Connect();
    } //startWork
 
 
 
 	//тик отсчёта таймеров
-	public async System.Threading.Tasks.Task onApplicationTimerTick() {
+	public async Task onApplicationTimerTick() {
 
 		//если нет соединения с сервером - восстановить
 		if (this.oConnectionTimerData.iSecondsLeft <= 0) {

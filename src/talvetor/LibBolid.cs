@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using PRIRAVEX.BolidServiceReference;
-using talvetor;
 
 namespace talvetor
 {
